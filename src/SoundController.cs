@@ -4,7 +4,7 @@ using UnityEngine;
 public class SoundController : MonoBehaviour {
 	public AudioSource playerSound;//the player sound
 
-	//fade the player sound in to 1 or out to 0 over fadeTime seconds, a frame a step
+	//fade the player sound in to 1 or out to 0 over fadeTime seconds
 	public IEnumerator ControlSound (bool fadeIn, float fadeTime) {
 		float start = this.playerSound.volume;
 		float end = fadeIn ? 1 : 0;

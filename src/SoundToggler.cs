@@ -15,14 +15,15 @@ public class SoundToggler : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Fires for any collider entering, not only the player; an exit before the fade ends starts a
-	/// second coroutine alongside the first.
+	/// An exit before the fade ends starts a second coroutine alongside the first.
 	/// </summary>
-	void OnTriggerEnter () {
-		StartCoroutine (soundScript.ControlSound (true, fadeTime));//call the Control sound function when the player enters the sound region
+	void OnTriggerEnter (Collider other) {
+		if (other.tag == "Player")
+			StartCoroutine (soundScript.ControlSound (true, fadeTime));//call the Control sound function when the player enters the sound region
 	}
 
-	void OnTriggerExit () {
-		StartCoroutine (soundScript.ControlSound (false, fadeTime));//call the Control sound function when the player exits the sound region
+	void OnTriggerExit (Collider other) {
+		if (other.tag == "Player")
+			StartCoroutine (soundScript.ControlSound (false, fadeTime));//call the Control sound function when the player exits the sound region
 	}
 }

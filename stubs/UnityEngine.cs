@@ -1,5 +1,4 @@
-// A plain stand-in for the Unity engine, a host these machines lack: only the members the scripts
-// call. No physics, scene loading or rendering.
+// A plain stand-in for the Unity engine, which isn't here: only the members the scripts call.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -22,9 +21,10 @@ namespace UnityEngine {
 
 	public class Component : Object {
 		public Transform transform = new Transform ();
+		public string tag;
 
-		public void SendMessage (string methodName) {	//private ones too, as Unity does
-			GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (this, null);
+		public void SendMessage (string methodName, object value = null) {	//private ones too, as Unity does
+			GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (this, value == null ? null : [value]);
 		}
 	}
 
@@ -56,6 +56,8 @@ namespace UnityEngine {
 	public struct Quaternion {}
 
 	public class WheelCollider {}
+
+	public class Collider : Component {}
 
 	public struct Rect {
 		public float x, y, width, height;

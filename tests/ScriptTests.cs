@@ -42,9 +42,9 @@ public class ScriptTests {
 		sound.playerSound = new AudioSource { volume = 0 };
 		SoundToggler region = new SoundToggler ();
 		region.SendMessage ("Start");
-		region.SendMessage ("OnTriggerEnter");
+		region.SendMessage ("OnTriggerEnter", new Collider { tag = "Player" });
 		Assert.Equal (1, sound.playerSound.volume);
-		region.SendMessage ("OnTriggerExit");
+		region.SendMessage ("OnTriggerExit", new Collider { tag = "Player" });
 		Assert.Equal (0, sound.playerSound.volume);
 	}
 }
